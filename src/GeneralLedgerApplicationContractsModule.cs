@@ -1,0 +1,6 @@
+using Volo.Abp.Modularity;
+namespace RenneVel.GeneralLedger;
+
+public class GeneralLedgerApplicationContractsModule : AbpModule
+{
+}

@@ -1,0 +1,6 @@
+using Volo.Abp.Modularity;
+namespace Melteria.Shared;
+
+public class sharedHttpApiClientModule : AbpModule
+{
+}
